@@ -483,7 +483,7 @@ namespace CreateWaterMark_Windows7
 						over.SetGState(gstate);
 						over.BeginText();
 						over.SetFontAndSize(font, Convert.ToSingle(NumericUpDown1.Value));
-						over.SetColorFill(iTextSharp.text.BaseColor.GRAY);
+						over.SetColorFill(iTextSharp.text.BaseColor.Gray);
 						// The name is drawn twice, at one third and two thirds of the page height
 						// and centred horizontally, rotated 25 degrees.
 						over.ShowTextAligned(Element.ALIGN_CENTER, newfile[0] + " " + newfile[1], psize.Width / 2f, psize.Height / 3f, 25);
