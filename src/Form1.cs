@@ -24,6 +24,7 @@ namespace CreateWaterMark_Windows7
             hgPruf4 = false;
             hgPruf5 = false;
 			InitializeComponent();
+            ComboBox5.SelectedIndexChanged += new EventHandler(ComboBox5_SelectedIndexChanged);
 		}
 
         private Microsoft.Office.Interop.Excel.Application HgApp;
@@ -113,7 +114,7 @@ namespace CreateWaterMark_Windows7
             for (int hgIndex = 1; hgIndex <= hgLetzteSpalte; hgIndex++)
             {
                 // Spalten Titel wird hier geprueft
-                if (Convert.ToString(((Excel.Range)HgSheet.Cells[1, hgIndex]).Text) != "")
+                if (Convert.ToString(((Excel.Range)HgSheet.Cells[checked(hgZeile - 1), hgIndex]).Text) != "")
                 {
                     ComboBox1.Items.Add(((Excel.Range)HgSheet.Cells[checked(hgZeile - 1), hgIndex]).Text);
                     ComboBox2.Items.Add(((Excel.Range)HgSheet.Cells[checked(hgZeile - 1), hgIndex]).Text);
@@ -557,6 +558,13 @@ namespace CreateWaterMark_Windows7
             enableCreateButton();
         }
 
+        private void ComboBox5_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Mono raises no TextChanged when a drop-down list's choice changes, so the font type
+            // is written to its setting here.
+            ComboBox5.DataBindings["Text"].WriteValue();
+        }
+
         private void enableCreateButton()
         {
             // Create is enabled only when the spreadsheet, the PDFs, the folder name and both
@@ -620,7 +628,7 @@ namespace CreateWaterMark_Windows7
 
                 X = i * (AxAcroPDF1[i].Width + 18) + 18;
 
-                AxAcroPDF1[i].src = ListBox1.Items[0].ToString();
+                AxAcroPDF1[i].src = ListBox1.Items[i - 1].ToString();
             }
             My.MyProject.Forms.Form3.Show();
 
