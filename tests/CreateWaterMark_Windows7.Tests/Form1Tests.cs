@@ -38,7 +38,8 @@ namespace CreateWaterMark_Windows7.Tests
 		[Fact]
 		public void TheWindowOpensWithItsIconAndThreeTabsThatContinueBackAndCancelMoveBetween()
 		{
-			Assert.NotNull(form.Icon);
+			using (Form plain = new Form())
+				Assert.NotSame(plain.Icon, form.Icon);
 			Assert.Equal(new[] { "Select Excel-File", "Select PDF-File", "Settings" }, form.TabControl1.TabPages.Cast<TabPage>().Select(page => page.Text));
 			form.Button4.PerformClick();
 			Assert.Equal(1, form.TabControl1.SelectedIndex);
