@@ -167,6 +167,16 @@ namespace CreateWaterMark_Windows7.Tests
 			Assert.Equal("Helvetica-Oblique", form.Font().PostscriptFontName);
 		}
 
+		[Fact]
+		public void OnlyPathsBelowTheEnclosingFolderCountAsInsideIt()
+		{
+			string copies = Path.Combine(folder, "Copies");
+			Assert.True(Inside(copies, Path.Combine(copies, "Anna Berg")));
+			Assert.False(Inside(copies, copies));
+			Assert.False(Inside(copies, copies + "2"));
+			Assert.False(Inside(copies, Path.Combine(copies, "..", "Anna Berg")));
+		}
+
 		private void OpenWorkbook()
 		{
 			form.NumericUpDown2.Value = 1;
@@ -193,6 +203,11 @@ namespace CreateWaterMark_Windows7.Tests
 		private void Call(string method, params object[] arguments)
 		{
 			typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, arguments);
+		}
+
+		private static bool Inside(string basis, string path)
+		{
+			return (bool)typeof(Form1).GetMethod("HgPfadInnerhalb", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { basis, path });
 		}
 
 		private string Copy(string name, string pdf)
