@@ -97,6 +97,40 @@ namespace CreateWaterMark_Windows7.Tests
 		}
 
 		[Fact]
+		public void DeleteFileRemovesTheSelectedPdfAndDeleteAllFilesEmptiesTheList()
+		{
+			string[] pdfs = { Pdf("Intro.pdf"), Pdf("Rules.pdf") };
+			form.TabControl1.SelectedIndex = 1;
+			form.ListBox1.Items.AddRange(pdfs);
+			form.ListBox1.SelectedIndex = 0;
+			Assert.True(form.Button12.Enabled);
+			form.Button12.PerformClick();
+			Assert.Equal(new[] { pdfs[1] }, form.ListBox1.Items.Cast<object>());
+			form.Button13.PerformClick();
+			Assert.Empty(form.ListBox1.Items);
+			Assert.False(form.Button12.Enabled);
+			Assert.False(form.Button13.Enabled);
+		}
+
+		[Fact]
+		public void CreateIsEnabledOnlyWhileTheFolderNameAndThePdfListAreFilled()
+		{
+			// As the file dialogs of "Select File" leave them once a workbook and PDFs are chosen.
+			form.hgPruf1 = true;
+			form.hgPruf2 = true;
+			ChooseColumns(Pdf("Intro.pdf"));
+			Assert.True(form.Button8.Enabled);
+			form.TextBox1.Text = "";
+			Assert.False(form.Button8.Enabled);
+			form.TextBox1.Text = "Copies";
+			Assert.True(form.Button8.Enabled);
+			form.TabControl1.SelectedIndex = 1;
+			form.ListBox1.SelectedIndex = 0;
+			form.Button13.PerformClick();
+			Assert.False(form.Button8.Enabled);
+		}
+
+		[Fact]
 		public void CreateWritesAPrintOnlyCopyPerPersonAndPdfWithTheAddressFromPageTwoOn()
 		{
 			string[] pdfs = { Pdf("Intro.pdf"), Pdf("Rules.pdf") };
