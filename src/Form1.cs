@@ -348,10 +348,9 @@ namespace CreateWaterMark_Windows7
 
 			string[] sourcefile = new string[3];
 			string[] newfile = new string[3];
-			// Last used row of the first-name column, found by jumping up from row 65536; the
-			// column letter comes from Chr(64 + index + 1), so index 0 gives "A" and index 25
-			// gives "Z". Past the 26th column this yields non-letter characters.
-			int hgAnzahlZeilen = ((Excel.Application)HgApp).get_Range(Strings.Chr(64 + ComboBox1.SelectedIndex + 1) + "65536", System.Reflection.Missing.Value).get_End(Excel.XlDirection.xlUp).get_Offset(0, 0).Row;
+			// Last used row of the first-name column on the chosen sheet, found by jumping up from
+			// row 65536.
+			int hgAnzahlZeilen = ((Excel.Range)HgSheet.Cells[65536, checked(ComboBox1.SelectedIndex + 1)]).get_End(Excel.XlDirection.xlUp).get_Offset(0, 0).Row;
 
             //verkleinert die Endzeile bei den Namen, wenn nicht alle benötigt werden
             if (CheckBox5.Checked == true && NumericUpDown2.Value <= NumericUpDown4.Value)
@@ -418,83 +417,92 @@ namespace CreateWaterMark_Windows7
 
 					iTextSharp.text.pdf.PdfReader pdfReader = 
                         new iTextSharp.text.pdf.PdfReader(hgDateiName);
-					iTextSharp.text.pdf.PdfStamper pdfStamper =
-                        new iTextSharp.text.pdf.PdfStamper(pdfReader, 
-							new System.IO.FileStream(hgNeuerDateiName,
-								System.IO.FileMode.CreateNew));
-
-					int authentication = PdfWriter.AllowPrinting;
-					// Opens without a user password; the permission flags allow printing only.
-					pdfStamper.SetEncryption(true, null, "OWNER_PASSWORD_PLACEHOLDER", authentication);
-
-					iTextSharp.text.Rectangle psize = null;
-					PdfGState gstate = null;
-
-					gstate = new PdfGState();
-					// The control holds a percentage, so 20 becomes a fill opacity of 0.2.
-					gstate.FillOpacity = Convert.ToSingle(NumericUpDown3.Value / 100);
-
-					// Only the first '@' is replaced with "(at)"; anything after a second '@' is
-					// dropped. An '@' at position 0 is left unchanged.
-					if (newfile[0].IndexOf("@") > 0)
+					// Closed in the finally below, so neither file stays open, also when stamping fails.
+					System.IO.FileStream hgAusgabe = new System.IO.FileStream(hgNeuerDateiName,
+								System.IO.FileMode.CreateNew);
+					try
 					{
-						string[] aufteilen = null;
-						aufteilen = newfile[0].Split('@');
-						newfile[0] = aufteilen[0] + "(at)" + aufteilen[1];
-					}
-                    if (ComboBox2.SelectedIndex > 0)
-                    {
-                        if (newfile[1].IndexOf("@") > 0)
-                        {
-                            string[] aufteilen = null;
-                            aufteilen = newfile[1].Split('@');
-                            newfile[1] = aufteilen[0] + "(at)" + aufteilen[1];
-                        }
-                    }
-					
-					iTextSharp.text.pdf.BaseFont font = Font();
+						iTextSharp.text.pdf.PdfStamper pdfStamper =
+                            new iTextSharp.text.pdf.PdfStamper(pdfReader, hgAusgabe);
 
-					bool firstPageMade = CheckBox8.Checked;
-					bool hgCheckBox8;
-					if (firstPageMade == true)
-					{
-						hgCheckBox8 = true;
-					}
-					else
-					{
-						hgCheckBox8 = false;
-					}
-					for (int pageIndex = 0; pageIndex <= checked(pdfReader.NumberOfPages - 1); pageIndex++)
-					{
-						// Skip-first-page option: the index is advanced once before the first
-						// stamp, so page 1 stays clean; a one-page file gets no watermark.
-						if (hgCheckBox8 == true)
+						int authentication = PdfWriter.AllowPrinting;
+						// Opens without a user password; the permission flags allow printing only.
+						pdfStamper.SetEncryption(true, null, "OWNER_PASSWORD_PLACEHOLDER", authentication);
+
+						iTextSharp.text.Rectangle psize = null;
+						PdfGState gstate = null;
+
+						gstate = new PdfGState();
+						// The control holds a percentage, so 20 becomes a fill opacity of 0.2.
+						gstate.FillOpacity = Convert.ToSingle(NumericUpDown3.Value / 100);
+
+						// Only the first '@' is replaced with "(at)"; anything after a second '@' is
+						// dropped. An '@' at position 0 is left unchanged.
+						if (newfile[0].IndexOf("@") > 0)
 						{
-							pageIndex = checked(pageIndex + 1);
-                            hgCheckBox8 = false;
-                            if (pageIndex > pdfReader.NumberOfPages - 1)
-                                break;
+							string[] aufteilen = null;
+							aufteilen = newfile[0].Split('@');
+							newfile[0] = aufteilen[0] + "(at)" + aufteilen[1];
 						}
-						iTextSharp.text.pdf.PdfContentByte pdfPageContents = 
-                            pdfStamper.GetOverContent(checked(pageIndex + 1));
-						psize = pdfReader.GetPageSizeWithRotation(checked(pageIndex + 1));
+                        if (ComboBox2.SelectedIndex > 0)
+                        {
+                            if (newfile[1].IndexOf("@") > 0)
+                            {
+                                string[] aufteilen = null;
+                                aufteilen = newfile[1].Split('@');
+                                newfile[1] = aufteilen[0] + "(at)" + aufteilen[1];
+                            }
+                        }
+					
+						iTextSharp.text.pdf.BaseFont font = Font();
 
-						iTextSharp.text.pdf.PdfContentByte over = pdfPageContents;
-						over.SaveState();
-						over.SetGState(gstate);
-						over.BeginText();
-						over.SetFontAndSize(font, Convert.ToSingle(NumericUpDown1.Value));
-						over.SetColorFill(iTextSharp.text.BaseColor.Gray);
-						// The name is drawn twice, at one third and two thirds of the page height
-						// and centred horizontally, rotated 25 degrees.
-						over.ShowTextAligned(Element.ALIGN_CENTER, newfile[0] + " " + newfile[1], psize.Width / 2f, psize.Height / 3f, 25);
-						over.ShowTextAligned(Element.ALIGN_CENTER, newfile[0] + " " + newfile[1], psize.Width / 2f, psize.Height / 3 * 2f, 25);
-						over.EndText();
-						over.RestoreState();
-						over = null;
+						bool firstPageMade = CheckBox8.Checked;
+						bool hgCheckBox8;
+						if (firstPageMade == true)
+						{
+							hgCheckBox8 = true;
+						}
+						else
+						{
+							hgCheckBox8 = false;
+						}
+						for (int pageIndex = 0; pageIndex <= checked(pdfReader.NumberOfPages - 1); pageIndex++)
+						{
+							// Skip-first-page option: the index is advanced once before the first
+							// stamp, so page 1 stays clean; a one-page file gets no watermark.
+							if (hgCheckBox8 == true)
+							{
+								pageIndex = checked(pageIndex + 1);
+                                hgCheckBox8 = false;
+                                if (pageIndex > pdfReader.NumberOfPages - 1)
+                                    break;
+							}
+							iTextSharp.text.pdf.PdfContentByte pdfPageContents = 
+                                pdfStamper.GetOverContent(checked(pageIndex + 1));
+							psize = pdfReader.GetPageSizeWithRotation(checked(pageIndex + 1));
+
+							iTextSharp.text.pdf.PdfContentByte over = pdfPageContents;
+							over.SaveState();
+							over.SetGState(gstate);
+							over.BeginText();
+							over.SetFontAndSize(font, Convert.ToSingle(NumericUpDown1.Value));
+							over.SetColorFill(iTextSharp.text.BaseColor.Gray);
+							// The name is drawn twice, at one third and two thirds of the page height
+							// and centred horizontally, rotated 25 degrees.
+							over.ShowTextAligned(Element.ALIGN_CENTER, newfile[0] + " " + newfile[1], psize.Width / 2f, psize.Height / 3f, 25);
+							over.ShowTextAligned(Element.ALIGN_CENTER, newfile[0] + " " + newfile[1], psize.Width / 2f, psize.Height / 3 * 2f, 25);
+							over.EndText();
+							over.RestoreState();
+							over = null;
+						}
+
+						pdfStamper.Close();
 					}
-
-					pdfStamper.Close();
+					finally
+					{
+						hgAusgabe.Close();
+						pdfReader.Close();
+					}
 				}
 			}
 

@@ -16,11 +16,9 @@ namespace Microsoft.Office.Interop.Excel
 
 	public class Application
 	{
-		internal Workbook LastOpened;
-
 		public Application()
 		{
-			Workbooks = new Workbooks(this);
+			Workbooks = new Workbooks();
 		}
 
 		public Workbooks Workbooks { get; }
@@ -28,34 +26,13 @@ namespace Microsoft.Office.Interop.Excel
 		public void Quit()
 		{
 		}
-
-		/// <summary>A cell such as "A65536" on the first sheet of the workbook opened last.</summary>
-		public Range get_Range(object cell1, object cell2)
-		{
-			string address = Convert.ToString(cell1);
-			int letters = 0;
-			int column = 0;
-			while (letters < address.Length && char.IsLetter(address[letters]))
-				column = column * 26 + char.ToUpperInvariant(address[letters++]) - 'A' + 1;
-			Worksheet sheet = (Worksheet)LastOpened.Sheets[1];
-			return (Range)sheet.Cells[int.Parse(address.Substring(letters), CultureInfo.InvariantCulture), column];
-		}
 	}
 
 	public class Workbooks
 	{
-		private readonly Application application;
-
-		internal Workbooks(Application application)
-		{
-			this.application = application;
-		}
-
 		public Workbook Open(string filename)
 		{
-			Workbook workbook = new Workbook(filename);
-			application.LastOpened = workbook;
-			return workbook;
+			return new Workbook(filename);
 		}
 	}
 

@@ -18,7 +18,8 @@ namespace CreateWaterMark_Windows7.Tests
 	{
 		// staff.xlsx: a title in A1, the headings First, Last, Email in row 3 and three people in rows 4 to 6;
 		// only Anna's e-mail address holds an "@".
-		private static readonly string Workbook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "staff.xlsx");
+		// wide.xlsx: the same layout with First, Last and Email in columns Y to AA and Dora and Emil in rows 4 and 5.
+		private string workbook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "staff.xlsx");
 		private const string AnnasMark = @"anna\(at\)example.org";
 		private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 		private readonly Form1 form = new Form1();
@@ -173,6 +174,15 @@ namespace CreateWaterMark_Windows7.Tests
 		}
 
 		[Fact]
+		public void CreateCountsThePeopleInAWatermarkColumnPastZ()
+		{
+			workbook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wide.xlsx");
+			ChooseColumns(Pdf("Intro.pdf"));
+			Create();
+			Assert.Equal(2, Marks(new PdfReader(Copy("Emil Haas", "Intro.pdf")), 2, @"emil\(at\)example.org"));
+		}
+
+		[Fact]
 		public void ThePreviewShowsEachListedPdfInItsOwnViewerWithACheckBox()
 		{
 			string[] pdfs = { Pdf("A.pdf"), Pdf("B.pdf"), Pdf("C.pdf") };
@@ -214,7 +224,7 @@ namespace CreateWaterMark_Windows7.Tests
 		private void OpenWorkbook()
 		{
 			form.NumericUpDown2.Value = 1;
-			form.ListBox2.Items.Add(Workbook);
+			form.ListBox2.Items.Add(workbook);
 			form.NumericUpDown2.Value = 4;
 		}
 
