@@ -266,7 +266,7 @@ namespace CreateWaterMark_Windows7
 		/// PDF Type 1 fonts, using Cp1252 and no embedding. Returns null only if the combo holds a
 		/// value not in its list.
 		/// </summary>
-		public iTextSharp.text.pdf.BaseFont Font()
+		public iTextSharp.text.pdf.BaseFont WatermarkFont()
 		{
 			string Wert = "";
 			if (string.IsNullOrEmpty(ComboBox5.Text))
@@ -346,45 +346,45 @@ namespace CreateWaterMark_Windows7
 		{
             this.UseWaitCursor = true;
 
-			string[] sourcefile = new string[3];
-			string[] newfile = new string[3];
+			string[] fileNameParts = new string[3];
+			string[] watermarkParts = new string[3];
 			// Last used row of the first-name column on the chosen sheet, found by jumping up from
 			// row 65536.
-			int hgAnzahlZeilen = ((Excel.Range)HgSheet.Cells[65536, checked(ComboBox1.SelectedIndex + 1)]).get_End(Excel.XlDirection.xlUp).get_Offset(0, 0).Row;
+			int hgLetzteZeile = ((Excel.Range)HgSheet.Cells[65536, checked(ComboBox1.SelectedIndex + 1)]).get_End(Excel.XlDirection.xlUp).get_Offset(0, 0).Row;
 
             //verkleinert die Endzeile bei den Namen, wenn nicht alle benötigt werden
             if (CheckBox5.Checked == true && NumericUpDown2.Value <= NumericUpDown4.Value)
-                hgAnzahlZeilen = Convert.ToInt32(NumericUpDown4.Value);
+                hgLetzteZeile = Convert.ToInt32(NumericUpDown4.Value);
 
 
-            for (int hgAnzahlInch = 0; hgAnzahlInch <= checked(ListBox1.Items.Count - 1); hgAnzahlInch++)
+            for (int hgDateiIndex = 0; hgDateiIndex <= checked(ListBox1.Items.Count - 1); hgDateiIndex++)
 			{
-				string hgDateiName = ListBox1.Items[hgAnzahlInch].ToString();
+				string hgDateiName = ListBox1.Items[hgDateiIndex].ToString();
 				
 
-                for (int hgAnzahlZeilen1 = Convert.ToInt32(NumericUpDown2.Value); hgAnzahlZeilen1 <= hgAnzahlZeilen; hgAnzahlZeilen1 ++)
+                for (int hgZeile = Convert.ToInt32(NumericUpDown2.Value); hgZeile <= hgLetzteZeile; hgZeile ++)
 				{
-					sourcefile[0] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgAnzahlZeilen1, checked(ComboBox3.SelectedIndex + 1)]).Text); //Vorname
-                    // When no second column is chosen, sourcefile[1] keeps the value from the
+					fileNameParts[0] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgZeile, checked(ComboBox3.SelectedIndex + 1)]).Text); //Vorname
+                    // When no second column is chosen, fileNameParts[1] keeps the value from the
                     // previous row or file, because the array lives outside both loops.
                     if (ComboBox4.SelectedIndex > 0)
                     {
                         // ComboBox4 has a blank first entry, so its SelectedIndex already equals
                         // the 1-based column number; index 3 reads column 3. ComboBox3 has no
                         // blank entry and needs +1.
-                        sourcefile[1] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgAnzahlZeilen1, ComboBox4.SelectedIndex]).Text); //Nachname
+                        fileNameParts[1] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgZeile, ComboBox4.SelectedIndex]).Text); //Nachname
 					}
-                    newfile[0] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgAnzahlZeilen1, checked(ComboBox1.SelectedIndex + 1)]).Text); //Vorname
+                    watermarkParts[0] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgZeile, checked(ComboBox1.SelectedIndex + 1)]).Text); //Vorname
                     if (ComboBox2.SelectedIndex > 0)
                     {
-                        newfile[1] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgAnzahlZeilen1, ComboBox2.SelectedIndex]).Text); //Nachname
+                        watermarkParts[1] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgZeile, ComboBox2.SelectedIndex]).Text); //Nachname
 					}
                     
                     string hgOberordner = System.IO.Path.GetDirectoryName(hgDateiName) + "\\" + TextBox1.Text;
                     // The folder and the file name are both built from the file-name columns
                     // (ComboBox3/4), while the watermark text comes from ComboBox1/2.
-                    string hgNeuerOrdnerName = hgOberordner + "\\" + sourcefile[0] + " " + sourcefile[1];
-                    string hgNeuerDateiName = hgNeuerOrdnerName + "\\" + sourcefile[0] + " " + sourcefile[1] + "_" + System.IO.Path.GetFileName(hgDateiName);
+                    string hgNeuerOrdnerName = hgOberordner + "\\" + fileNameParts[0] + " " + fileNameParts[1];
+                    string hgNeuerDateiName = hgNeuerOrdnerName + "\\" + fileNameParts[0] + " " + fileNameParts[1] + "_" + System.IO.Path.GetFileName(hgDateiName);
                     // Ordner und Datei muessen innerhalb des Oberordners liegen
                     if (!HgPfadInnerhalb(hgOberordner, hgNeuerOrdnerName) || !HgPfadInnerhalb(hgNeuerOrdnerName, hgNeuerDateiName))
                         continue;
@@ -438,23 +438,23 @@ namespace CreateWaterMark_Windows7
 
 						// Only the first '@' is replaced with "(at)"; anything after a second '@' is
 						// dropped. An '@' at position 0 is left unchanged.
-						if (newfile[0].IndexOf("@") > 0)
+						if (watermarkParts[0].IndexOf("@") > 0)
 						{
 							string[] aufteilen = null;
-							aufteilen = newfile[0].Split('@');
-							newfile[0] = aufteilen[0] + "(at)" + aufteilen[1];
+							aufteilen = watermarkParts[0].Split('@');
+							watermarkParts[0] = aufteilen[0] + "(at)" + aufteilen[1];
 						}
                         if (ComboBox2.SelectedIndex > 0)
                         {
-                            if (newfile[1].IndexOf("@") > 0)
+                            if (watermarkParts[1].IndexOf("@") > 0)
                             {
                                 string[] aufteilen = null;
-                                aufteilen = newfile[1].Split('@');
-                                newfile[1] = aufteilen[0] + "(at)" + aufteilen[1];
+                                aufteilen = watermarkParts[1].Split('@');
+                                watermarkParts[1] = aufteilen[0] + "(at)" + aufteilen[1];
                             }
                         }
 					
-						iTextSharp.text.pdf.BaseFont font = Font();
+						iTextSharp.text.pdf.BaseFont font = WatermarkFont();
 
 						bool firstPageMade = CheckBox8.Checked;
 						bool hgCheckBox8;
@@ -489,8 +489,8 @@ namespace CreateWaterMark_Windows7
 							over.SetColorFill(iTextSharp.text.BaseColor.Gray);
 							// The name is drawn twice, at one third and two thirds of the page height
 							// and centred horizontally, rotated 25 degrees.
-							over.ShowTextAligned(Element.ALIGN_CENTER, newfile[0] + " " + newfile[1], psize.Width / 2f, psize.Height / 3f, 25);
-							over.ShowTextAligned(Element.ALIGN_CENTER, newfile[0] + " " + newfile[1], psize.Width / 2f, psize.Height / 3 * 2f, 25);
+							over.ShowTextAligned(Element.ALIGN_CENTER, watermarkParts[0] + " " + watermarkParts[1], psize.Width / 2f, psize.Height / 3f, 25);
+							over.ShowTextAligned(Element.ALIGN_CENTER, watermarkParts[0] + " " + watermarkParts[1], psize.Width / 2f, psize.Height / 3 * 2f, 25);
 							over.EndText();
 							over.RestoreState();
 							over = null;
@@ -616,27 +616,27 @@ namespace CreateWaterMark_Windows7
             int hgAnzahlPdfFiles = ListBox1.Items.Count;
             // Index 0 of both arrays is left unused; the controls are placed in slots 1..n, 18
             // pixels apart.
-            AxAcroPDF[] AxAcroPDF1 = new AxAcroPDF[hgAnzahlPdfFiles +1];
-            CheckBox[] CheckBox1 = new CheckBox[hgAnzahlPdfFiles + 1];
+            AxAcroPDF[] pdfViewers = new AxAcroPDF[hgAnzahlPdfFiles +1];
+            CheckBox[] checkBoxes = new CheckBox[hgAnzahlPdfFiles + 1];
             int X = 18;
             int Y = 18;
 
             for (int i = 1; i <= hgAnzahlPdfFiles; i++)
             {
-                AxAcroPDF1[i] = new AxAcroPDF();
-                CheckBox1[i] = new CheckBox();
+                pdfViewers[i] = new AxAcroPDF();
+                checkBoxes[i] = new CheckBox();
 
-                AxAcroPDF1[i].Height = 231;
-                AxAcroPDF1[i].Width = 192;
-                AxAcroPDF1[i].Location = new Point(X, Y);
-                My.MyProject.Forms.Form3.Controls.Add(AxAcroPDF1[i]);
+                pdfViewers[i].Height = 231;
+                pdfViewers[i].Width = 192;
+                pdfViewers[i].Location = new Point(X, Y);
+                My.MyProject.Forms.Form3.Controls.Add(pdfViewers[i]);
 
-                CheckBox1[i].Location = new Point(X, Y + AxAcroPDF1[i].Height - CheckBox1[i].Height);
-                My.MyProject.Forms.Form3.Controls.Add(CheckBox1[i]);
+                checkBoxes[i].Location = new Point(X, Y + pdfViewers[i].Height - checkBoxes[i].Height);
+                My.MyProject.Forms.Form3.Controls.Add(checkBoxes[i]);
 
-                X = i * (AxAcroPDF1[i].Width + 18) + 18;
+                X = i * (pdfViewers[i].Width + 18) + 18;
 
-                AxAcroPDF1[i].src = ListBox1.Items[i - 1].ToString();
+                pdfViewers[i].src = ListBox1.Items[i - 1].ToString();
             }
             My.MyProject.Forms.Form3.Show();
 

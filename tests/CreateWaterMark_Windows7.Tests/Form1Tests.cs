@@ -201,14 +201,14 @@ namespace CreateWaterMark_Windows7.Tests
 		[Fact]
 		public void TheFontFollowsTheFontTypeBoldAndOblique()
 		{
-			Assert.Equal("Times-Roman", form.Font().PostscriptFontName);
+			Assert.Equal("Times-Roman", form.WatermarkFont().PostscriptFontName);
 			form.ComboBox5.SelectedItem = "Courier";
 			form.CheckBox3.Checked = true;
 			form.CheckBox4.Checked = true;
-			Assert.Equal("Courier-BoldOblique", form.Font().PostscriptFontName);
+			Assert.Equal("Courier-BoldOblique", form.WatermarkFont().PostscriptFontName);
 			form.ComboBox5.SelectedItem = "Helvetica";
 			form.CheckBox3.Checked = false;
-			Assert.Equal("Helvetica-Oblique", form.Font().PostscriptFontName);
+			Assert.Equal("Helvetica-Oblique", form.WatermarkFont().PostscriptFontName);
 		}
 
 		[Fact]
