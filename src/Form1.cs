@@ -2,13 +2,8 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Excel = Microsoft.Office.Interop.Excel;
 using AxAcroPDFLib;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
-using System.Xml.Linq;
 using System.Windows.Forms;
 
 namespace CreateWaterMark_Windows7
@@ -67,7 +62,6 @@ namespace CreateWaterMark_Windows7
                 ComboBox4.Enabled = false;
                 TextBox1.Enabled = false;
 			}
-			ofd = null;
             if (ListBox2.Items.Count > 0)
                 hgPruf1 = true;
             else
@@ -109,17 +103,17 @@ namespace CreateWaterMark_Windows7
 
             // Last filled column in the heading row, found by jumping left from the sheet's final
             // column.
-            int hgLetzteSpalte = ((Excel.Range)HgSheet.Cells[checked(hgZeile - 1), HgSheet.Columns.Count]).get_End(Excel.XlDirection.xlToLeft).Column;
+            int hgLetzteSpalte = ((Excel.Range)HgSheet.Cells[hgZeile - 1, HgSheet.Columns.Count]).get_End(Excel.XlDirection.xlToLeft).Column;
 
             for (int hgIndex = 1; hgIndex <= hgLetzteSpalte; hgIndex++)
             {
                 // Spalten Titel wird hier geprueft
-                if (Convert.ToString(((Excel.Range)HgSheet.Cells[checked(hgZeile - 1), hgIndex]).Text) != "")
+                if (Convert.ToString(((Excel.Range)HgSheet.Cells[hgZeile - 1, hgIndex]).Text) != "")
                 {
-                    ComboBox1.Items.Add(((Excel.Range)HgSheet.Cells[checked(hgZeile - 1), hgIndex]).Text);
-                    ComboBox2.Items.Add(((Excel.Range)HgSheet.Cells[checked(hgZeile - 1), hgIndex]).Text);
-                    ComboBox3.Items.Add(((Excel.Range)HgSheet.Cells[checked(hgZeile - 1), hgIndex]).Text);
-                    ComboBox4.Items.Add(((Excel.Range)HgSheet.Cells[checked(hgZeile - 1), hgIndex]).Text);
+                    ComboBox1.Items.Add(((Excel.Range)HgSheet.Cells[hgZeile - 1, hgIndex]).Text);
+                    ComboBox2.Items.Add(((Excel.Range)HgSheet.Cells[hgZeile - 1, hgIndex]).Text);
+                    ComboBox3.Items.Add(((Excel.Range)HgSheet.Cells[hgZeile - 1, hgIndex]).Text);
+                    ComboBox4.Items.Add(((Excel.Range)HgSheet.Cells[hgZeile - 1, hgIndex]).Text);
                 }
             }
 		}
@@ -146,7 +140,6 @@ namespace CreateWaterMark_Windows7
 			ofd.Multiselect = true;
             if (ofd.ShowDialog() == DialogResult.OK)
                 ListBox1.Items.AddRange(ofd.FileNames);
-			ofd = null;
             if (ListBox1.Items.Count > 0)
             {
                 hgPruf2 = true;
@@ -350,21 +343,21 @@ namespace CreateWaterMark_Windows7
 			string[] watermarkParts = new string[3];
 			// Last used row of the first-name column on the chosen sheet, found by jumping up from
 			// row 65536.
-			int hgLetzteZeile = ((Excel.Range)HgSheet.Cells[65536, checked(ComboBox1.SelectedIndex + 1)]).get_End(Excel.XlDirection.xlUp).get_Offset(0, 0).Row;
+			int hgLetzteZeile = ((Excel.Range)HgSheet.Cells[65536, ComboBox1.SelectedIndex + 1]).get_End(Excel.XlDirection.xlUp).get_Offset(0, 0).Row;
 
             //verkleinert die Endzeile bei den Namen, wenn nicht alle benötigt werden
             if (CheckBox5.Checked == true && NumericUpDown2.Value <= NumericUpDown4.Value)
                 hgLetzteZeile = Convert.ToInt32(NumericUpDown4.Value);
 
 
-            for (int hgDateiIndex = 0; hgDateiIndex <= checked(ListBox1.Items.Count - 1); hgDateiIndex++)
+            for (int hgDateiIndex = 0; hgDateiIndex <= ListBox1.Items.Count - 1; hgDateiIndex++)
 			{
 				string hgDateiName = ListBox1.Items[hgDateiIndex].ToString();
 				
 
                 for (int hgZeile = Convert.ToInt32(NumericUpDown2.Value); hgZeile <= hgLetzteZeile; hgZeile ++)
 				{
-					fileNameParts[0] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgZeile, checked(ComboBox3.SelectedIndex + 1)]).Text); //Vorname
+					fileNameParts[0] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgZeile, ComboBox3.SelectedIndex + 1]).Text); //Vorname
                     // When no second column is chosen, fileNameParts[1] keeps the value from the
                     // previous row or file, because the array lives outside both loops.
                     if (ComboBox4.SelectedIndex > 0)
@@ -374,7 +367,7 @@ namespace CreateWaterMark_Windows7
                         // blank entry and needs +1.
                         fileNameParts[1] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgZeile, ComboBox4.SelectedIndex]).Text); //Nachname
 					}
-                    watermarkParts[0] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgZeile, checked(ComboBox1.SelectedIndex + 1)]).Text); //Vorname
+                    watermarkParts[0] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgZeile, ComboBox1.SelectedIndex + 1]).Text); //Vorname
                     if (ComboBox2.SelectedIndex > 0)
                     {
                         watermarkParts[1] = Convert.ToString(((Excel.Range)HgSheet.Cells[hgZeile, ComboBox2.SelectedIndex]).Text); //Nachname
@@ -425,14 +418,10 @@ namespace CreateWaterMark_Windows7
 						iTextSharp.text.pdf.PdfStamper pdfStamper =
                             new iTextSharp.text.pdf.PdfStamper(pdfReader, hgAusgabe);
 
-						int authentication = PdfWriter.AllowPrinting;
 						// Opens without a user password; the permission flags allow printing only.
-						pdfStamper.SetEncryption(true, null, "OWNER_PASSWORD_PLACEHOLDER", authentication);
+						pdfStamper.SetEncryption(true, null, "OWNER_PASSWORD_PLACEHOLDER", PdfWriter.AllowPrinting);
 
-						iTextSharp.text.Rectangle psize = null;
-						PdfGState gstate = null;
-
-						gstate = new PdfGState();
+						PdfGState gstate = new PdfGState();
 						// The control holds a percentage, so 20 becomes a fill opacity of 0.2.
 						gstate.FillOpacity = Convert.ToSingle(NumericUpDown3.Value / 100);
 
@@ -440,48 +429,35 @@ namespace CreateWaterMark_Windows7
 						// dropped. An '@' at position 0 is left unchanged.
 						if (watermarkParts[0].IndexOf("@") > 0)
 						{
-							string[] aufteilen = null;
-							aufteilen = watermarkParts[0].Split('@');
+							string[] aufteilen = watermarkParts[0].Split('@');
 							watermarkParts[0] = aufteilen[0] + "(at)" + aufteilen[1];
 						}
                         if (ComboBox2.SelectedIndex > 0)
                         {
                             if (watermarkParts[1].IndexOf("@") > 0)
                             {
-                                string[] aufteilen = null;
-                                aufteilen = watermarkParts[1].Split('@');
+                                string[] aufteilen = watermarkParts[1].Split('@');
                                 watermarkParts[1] = aufteilen[0] + "(at)" + aufteilen[1];
                             }
                         }
 					
 						iTextSharp.text.pdf.BaseFont font = WatermarkFont();
 
-						bool firstPageMade = CheckBox8.Checked;
-						bool hgCheckBox8;
-						if (firstPageMade == true)
-						{
-							hgCheckBox8 = true;
-						}
-						else
-						{
-							hgCheckBox8 = false;
-						}
-						for (int pageIndex = 0; pageIndex <= checked(pdfReader.NumberOfPages - 1); pageIndex++)
+						bool hgCheckBox8 = CheckBox8.Checked;
+						for (int pageIndex = 0; pageIndex <= pdfReader.NumberOfPages - 1; pageIndex++)
 						{
 							// Skip-first-page option: the index is advanced once before the first
 							// stamp, so page 1 stays clean; a one-page file gets no watermark.
 							if (hgCheckBox8 == true)
 							{
-								pageIndex = checked(pageIndex + 1);
+								pageIndex = pageIndex + 1;
                                 hgCheckBox8 = false;
                                 if (pageIndex > pdfReader.NumberOfPages - 1)
                                     break;
 							}
-							iTextSharp.text.pdf.PdfContentByte pdfPageContents = 
-                                pdfStamper.GetOverContent(checked(pageIndex + 1));
-							psize = pdfReader.GetPageSizeWithRotation(checked(pageIndex + 1));
+							iTextSharp.text.pdf.PdfContentByte over = pdfStamper.GetOverContent(pageIndex + 1);
+							iTextSharp.text.Rectangle psize = pdfReader.GetPageSizeWithRotation(pageIndex + 1);
 
-							iTextSharp.text.pdf.PdfContentByte over = pdfPageContents;
 							over.SaveState();
 							over.SetGState(gstate);
 							over.BeginText();
@@ -493,7 +469,6 @@ namespace CreateWaterMark_Windows7
 							over.ShowTextAligned(Element.ALIGN_CENTER, watermarkParts[0] + " " + watermarkParts[1], psize.Width / 2f, psize.Height / 3 * 2f, 25);
 							over.EndText();
 							over.RestoreState();
-							over = null;
 						}
 
 						pdfStamper.Close();
